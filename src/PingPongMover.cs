@@ -1,0 +1,45 @@
+using System;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class PingPongMover : MonoBehaviour
+{
+	public Vector3 pointB;
+	
+	public PingPongMover()
+	{
+	}
+	
+	public virtual IEnumerator Start()
+	{
+		// The start point is captured once, so the object bounces between where it began and
+		// pointB.
+		Vector3 pointA = base.transform.position;
+		while (true)
+		{
+			yield return StartCoroutine(MoveObject(base.transform, pointA, this.pointB, 3f));
+			yield return StartCoroutine(MoveObject(base.transform, this.pointB, pointA, 3f));
+		}
+	}
+	
+	public virtual IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
+	{
+		float num = (float)0;
+		// Progress rate is 5 / time per second, so with time 3 one leg takes about 0.6 s, not 3 s.
+		float num2 = 5f / time;
+		while (num < 1f)
+		{
+			// The last step can push the value past 1, but Lerp clamps it, so the object ends
+			// exactly at endPos.
+			num += Time.deltaTime * num2;
+			thisTransform.position = Vector3.Lerp(startPos, endPos, num);
+			yield return null;
+		}
+	}
+	
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,66 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class START : MonoBehaviour
+{
+	[NonSerialized]
+	public static bool ShowGUI;
+	
+	public GUITexture sekil;
+	
+	public AudioClip ses;
+	
+	public START()
+	{
+	}
+	
+	static START()
+	{
+	}
+	
+	public virtual void Start()
+	{
+		// Undoes a pause carried over from an earlier scene.
+		Time.timeScale = 1f;
+		ShowGUI = true;
+	}
+	
+	public virtual void Update()
+	{
+		bool num = true;
+		if (ShowGUI == num)
+		{
+			base.guiTexture.enabled = true;
+		}
+		else
+		{
+			base.guiTexture.enabled = false;
+		}
+		if (ShowGUI == num)
+		{
+			if (Input.touchCount > 0)
+			{
+				for (int i = 0; i < Input.touchCount; i++)
+				{
+					Touch touch = Input.GetTouch(i);
+					if (touch.phase == TouchPhase.Began)
+					{
+						if (base.guiTexture.HitTest(touch.position))
+						{
+							base.guiTexture.enabled = true;
+							// Tints the button as feedback before the scene switch.
+							base.guiTexture.color = new Color32((byte)0, (byte)255, (byte)170, (byte)192);
+							AudioSource.PlayClipAtPoint(this.ses, base.transform.position);
+							Application.LoadLevel("MainMenu");
+						}
+					}
+				}
+			}
+		}
+	}
+	
+	public virtual void Main()
+	{
+	}
+}

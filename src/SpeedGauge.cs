@@ -1,0 +1,100 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class SpeedGauge : MonoBehaviour
+{
+	public GUISkin mainskin;
+	
+	public Texture2D bgImage;
+	
+	public Texture2D fgImage;
+	
+	public int pitch;
+	
+	public int needleWidth;
+	
+	public int needleHeight;
+	
+	public int innerX;
+	
+	public int innerY;
+	
+	public int innerWidth;
+	
+	public int innerHeight;
+	
+	public int outerHeight;
+	
+	public int outerWidth;
+	
+	public int backgroundWidth;
+	
+	public int backgroundHeight;
+	
+	public int outerX;
+	
+	public int outerY;
+	
+	public int backgroundY;
+	
+	public int backgroundX;
+	
+	public int cent1;
+	
+	public int cent2;
+	
+	public float tilt;
+	
+	public Transform target;
+	
+	public SpeedGauge()
+	{
+	}
+	
+	public virtual void OnGUI()
+	{
+		// Pitch offset in GUI units: forward.y is the sine of pitch, times 57.29578 gives degrees,
+		// times 2.5 scales it. A 10° climb gives about 0.174 * 57.3 * 2.5 ≈ 24.9.
+		float num = this.target.forward.y * 57.29578f * 2.5f;
+		// Roll angle in degrees from the right vector; level wings give atan2(0, 1) = 0, so the
+		// rotation below is -180.
+		float num2 = (float)Mathf.Atan2(this.target.right.y, this.target.right.x) * 57.29578f;
+		GUI.skin = this.mainskin;
+		GUI.BeginGroup(ResizeGUI(new Rect((float)this.outerX, (float)this.outerY, (float)this.outerWidth, (float)this.outerHeight)));
+		GUI.BeginGroup(ResizeGUI(new Rect((float)this.innerX, (float)this.innerY, (float)this.innerWidth, (float)this.innerHeight)));
+		// Saves the matrix so the rotation applies only to the needle and is restored before the
+		// groups close.
+		Matrix4x4 matrix = GUI.matrix;
+		// The pivot uses screen pixels, not the 800x600 layout. Screen.width / 28 is integer
+		// division.
+		Vector2 pivotPoint = new Vector2((float)(Screen.width / 28), (float)Screen.height / 1.54f);
+		GUIUtility.RotateAroundPivot(num2 - 180, pivotPoint);
+		Rect position = new Rect((float)0, num, (float)this.needleWidth, (float)this.needleHeight);
+		GUI.DrawTexture(ResizeGUI(position), this.fgImage);
+		GUI.matrix = matrix;
+		GUI.EndGroup();
+		GUI.EndGroup();
+		// Drawn last, so the background lies on top of the needle.
+		GUI.DrawTexture(ResizeGUI(new Rect((float)this.backgroundX, (float)this.backgroundY, (float)this.backgroundWidth, (float)this.backgroundHeight)), this.bgImage);
+	}
+	
+	/// <summary>
+	/// Maps a rect laid out for 800x600 onto the current screen; on 1600x1200 the rect (400, 300,
+	/// 80, 60) becomes (800, 600, 160, 120).
+	/// </summary>
+	public virtual Rect ResizeGUI(Rect _rect)
+	{
+		float num = _rect.width / 800;
+		float num2 = num * (float)Screen.width;
+		float num3 = _rect.height / 600;
+		float num4 = num3 * (float)Screen.height;
+		float num5 = _rect.x / 800 * (float)Screen.width;
+		float num6 = _rect.y / 600 * (float)Screen.height;
+		return new Rect(num5, num6, num2, num4);
+	}
+	
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Touch button that loads the "MainMenu" scene while ShowGUI is true.
+/// </summary>
+[System.Serializable]
+public class baslangicmenyuyakecid : MonoBehaviour {
+	public static bool ShowGUI;
+	public virtual void  Start (){
+		ShowGUI=true;
+	}
+
+	public virtual void  Update (){
+		var kj= true;
+		// With ShowGUI false the texture hides and touches are ignored.
+		if (ShowGUI==kj)
+			guiTexture.enabled=true;
+		else
+			guiTexture.enabled=false;
+		
+		// check if GUI is shown
+		if (ShowGUI==kj && Input.touchCount > 0){
+			for (int id = 0; id < Input.touchCount; id++){
+				Touch touch = Input.GetTouch(id);
+				if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position)){
+					guiTexture.enabled=true;
+					Application.LoadLevel("MainMenu");
+				}
+			}
+		}
+	}
+
+	public virtual void Main (){
+	}
+}
