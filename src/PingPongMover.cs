@@ -26,8 +26,8 @@ public class PingPongMover : MonoBehaviour
 	public virtual IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
 		float num = (float)0;
-		// Progress rate is 5 / time per second, so with time 3 one leg takes about 0.6 s, not 3 s.
-		float num2 = 5f / time;
+		// Progress rate is 1 / time per second, so one leg takes time seconds.
+		float num2 = 1f / time;
 		while (num < 1f)
 		{
 			// The last step can push the value past 1, but Lerp clamps it, so the object ends
