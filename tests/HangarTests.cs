@@ -101,9 +101,12 @@ public class HangarTests : SceneTest
 	}
 
 	[Fact]
-	public void ClearersDeleteTheFirstAircraftOrEverything()
+	public void TheFirstAircraftIsShownFirstAndClearersDeleteItOrEverything()
 	{
 		Save(("SavedLevel50", 50), ("SavedLevel51", 51), ("umumixal", 9));
+		var toggles = Fill(Obj("toggles").AddComponent<LevelUnlockToggles>());
+		Host.Frame();
+		Assert.Equal(new[] { 50 }, Enumerable.Range(50, 7).Where(n => Field<GameObject>(toggles, $"Level{n}Unlocked").activeSelf));
 		Obj("clearer").AddComponent<SavedLevelClearer>();
 		Host.Frame();
 		Assert.Equal((0, 51), (PlayerPrefs.GetInt("SavedLevel50"), PlayerPrefs.GetInt("SavedLevel51")));

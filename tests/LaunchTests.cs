@@ -34,6 +34,7 @@ public class LaunchTests : SceneTest
 		var button = Fill(Button<StartLevelButton>(), active: false);
 		Tap(button);
 		Assert.Equal(("OceanIndie", 50), (Application.loadedLevelName, PlayerPrefs.GetInt("SavedLevel50")));
+		Assert.True(button.loading.activeSelf);
 
 		Host.Reset();
 		Save(("SavedLevel53", 53));
@@ -58,6 +59,7 @@ public class LaunchTests : SceneTest
 			bool opens = saved == value;
 			Assert.Equal(opens ? level : "", Application.loadedLevelName);
 			Assert.Equal(opens ? new[] { aircraft } : AircraftKeys, AircraftKeys.Where(key => PlayerPrefs.GetInt(key) != 0));
+			Assert.Equal(opens, Field<GameObject>(button, "loading").activeSelf);
 			if (type == typeof(game10)) Assert.Equal(saved == 0, Field<GameObject>(button, "failure").activeSelf);
 		}
 	}
