@@ -121,11 +121,20 @@ public class FlightTests : SceneTest
 		var blink = Fill(Obj("blink").AddComponent<blink>());
 		var light = Fill(Obj("light").AddComponent<BlinkingLight>(), active: false);
 		Host.Frame();
-		Assert.True(blink.alrm.enabled && light.BlinkObject.activeSelf);
+		Assert.True(blink.alrm.enabled && !light.BlinkObject.activeSelf);
 		Host.Run(0.4f);
 		Assert.False(blink.alrm.enabled);
 		Host.Run(0.4f);
 		Assert.True(blink.alrm.enabled);
+		// BlinkObject: hidden for 2 s, shown for 2 s, hidden again.
+		Host.Run(1);
+		Assert.False(light.BlinkObject.activeSelf);
+		Host.Run(0.4f);
+		Assert.True(light.BlinkObject.activeSelf);
+		Host.Run(1.6f);
+		Assert.True(light.BlinkObject.activeSelf);
+		Host.Run(0.4f);
+		Assert.False(light.BlinkObject.activeSelf);
 	}
 
 	[Fact]
