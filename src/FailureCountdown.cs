@@ -31,6 +31,7 @@ public class FailureCountdown : MonoBehaviour
 		if (nesne.collider.name == "Nose Sphere") {
 			// Resetting here restarts the count at each exit, one second per tick.
 			SecondsRemaining = 14;
+			StopAllCoroutines ();
 			StartCoroutine (FlashLabel ());
 		}
 	}

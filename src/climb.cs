@@ -29,7 +29,11 @@ public class climb : MonoBehaviour {
 
 	public virtual void  OnTriggerExit ( Collider nesne  ){
 		if(nesne.collider.name=="Nose Sphere")
+		{
 			clim.SetActive(false);
+			StopAllCoroutines();
+			alrm.enabled=false;
+		}
 	}
 
 	public virtual IEnumerator  FlashLabel (){

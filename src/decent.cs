@@ -24,13 +24,16 @@ public GUITexture alrm;
 		// Matches only a collider named exactly "Nose Sphere".
 		if(nesne.collider.name == "Nose Sphere"){
 			dec.SetActive(true);
-			// Each entry starts another flashing loop that never ends; exit does not stop them.
 			StartCoroutine(FlashLabel());
 		}
 	}
 	public void OnTriggerExit(Collider nesne ){
 		
-		if(nesne.collider.name == "Nose Sphere")dec.SetActive(false);
+		if(nesne.collider.name == "Nose Sphere"){
+			dec.SetActive(false);
+			StopAllCoroutines();
+			alrm.enabled = false;
+		}
 	}
 	
 	/// <summary>

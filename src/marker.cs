@@ -31,6 +31,7 @@ public class marker : MonoBehaviour
 			i=2;
 			clim.SetActive(true);
 
+			StopAllCoroutines();
 			StartCoroutine (FlashLabel());
 		}
 	}

@@ -71,7 +71,9 @@ public class FlightTests : SceneTest
 		Host.Run(0.5f);
 		Assert.True(climb.alrm.enabled && descent.alrm.enabled);
 		foreach (var zone in new Component[] { climb, descent }) Host.Trigger(zone.gameObject, "OnTriggerExit", nose);
-		Assert.False(climb.clim.activeSelf || descent.dec.activeSelf);
+		Assert.False(climb.clim.activeSelf || descent.dec.activeSelf || climb.alrm.enabled || descent.alrm.enabled);
+		Host.Run(1);
+		Assert.False(climb.alrm.enabled || descent.alrm.enabled);
 	}
 
 	[Fact]
@@ -108,6 +110,10 @@ public class FlightTests : SceneTest
 		Host.Run(20);
 		Assert.Equal(1, builds);
 
+		Host.Trigger(zone.gameObject, "OnTriggerExit", nose);
+		// Back inside and out again within the second: one countdown, at one second a tick.
+		Host.Run(0.3f);
+		Host.Trigger(zone.gameObject, "OnTriggerStay", nose);
 		Host.Trigger(zone.gameObject, "OnTriggerExit", nose);
 		Host.Run(12.9f);
 		Assert.Equal(("2", 1), (zone.zaman.text, builds));

@@ -165,6 +165,8 @@ namespace UnityEngine
 			return routine.handle;
 		}
 
+		internal static void StopCoroutines(MonoBehaviour owner) => routines.RemoveAll(routine => routine.owner == owner);
+
 		static List<MonoBehaviour> Scripts(bool enabledOnly) => scene.Where(go => go.active)
 			.SelectMany(go => go.components.OfType<MonoBehaviour>()).Where(s => !enabledOnly || s.enabled).ToList();
 

@@ -100,6 +100,7 @@ namespace UnityEngine
 		internal bool awoken, started;
 
 		public Coroutine StartCoroutine(IEnumerator routine) => Host.StartCoroutine(this, routine);
+		public void StopAllCoroutines() => Host.StopCoroutines(this);
 		public static void print(object message) => Debug.Log(message);
 
 		internal override Component Copy()
