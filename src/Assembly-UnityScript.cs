@@ -32,11 +32,11 @@ public class Level4Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		// Every touch that begins on the texture in the same frame runs the handler, so two
 		// fingers landing together trigger it twice.
@@ -49,7 +49,7 @@ public class Level4Button : UnityEngine.MonoBehaviour
 				// does not fire it again on later frames.
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-					UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					UnityEngine.AudioSource.PlayClipAtPoint(this.ses, this.transform.position);
 					// The panel, Strike and start objects are switched on before the other scripts
 					// are switched off. If a Find below returns null, the panel is already
@@ -57,18 +57,18 @@ public class Level4Button : UnityEngine.MonoBehaviour
 					panel.SetActive(true);
 					Strike.SetActive(true);
 					start.SetActive(true);
-					((UnityEngine.Behaviour)((backgeri)(UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))))).enabled = false;
-					((UnityEngine.Behaviour)((ireli)(UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))))).enabled = false;
-					((UnityEngine.Behaviour)((Geri)(UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))))).enabled = false;
-					((UnityEngine.Behaviour)((Level2Button)(UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level32Button)(UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level3Button)(UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level3Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level33Button)(UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFourButton)(UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFiveButton)(UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelSixButton)(UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelGateButton)(UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))))).enabled = false;
-					((UnityEngine.Behaviour)((Level4Button)(UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level4Button))))).enabled = false;
+					((backgeri)UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))).enabled = false;
+					((ireli)UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))).enabled = false;
+					((Geri)UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))).enabled = false;
+					((Level2Button)UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))).enabled = false;
+					((Level32Button)UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))).enabled = false;
+					((Level3Button)UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level3Button))).enabled = false;
+					((Level33Button)UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))).enabled = false;
+					((LevelFourButton)UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))).enabled = false;
+					((LevelFiveButton)UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))).enabled = false;
+					((LevelSixButton)UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))).enabled = false;
+					((LevelGateButton)UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))).enabled = false;
+					((Level4Button)UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level4Button))).enabled = false;
 				}
 			}
 		}
@@ -119,11 +119,11 @@ public class Level37Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -132,7 +132,7 @@ public class Level37Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-				UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					// Exact match only. For example, a saved value of 38 neither opens the panel
 					// nor shows the notice.
 					if (levelReached37 == 37)
@@ -143,18 +143,18 @@ public class Level37Button : UnityEngine.MonoBehaviour
 						panel.SetActive(true);
 						Strike.SetActive(true);
 						start.SetActive(true);
-						((UnityEngine.Behaviour)((backgeri)(UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))))).enabled = false;
-						((UnityEngine.Behaviour)((ireli)(UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))))).enabled = false;
-						((UnityEngine.Behaviour)((Geri)(UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))))).enabled = false;
-						((UnityEngine.Behaviour)((Level2Button)(UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level2Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level32Button)(UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level32Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level3Button)(UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level33Button)(UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelFourButton)(UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelFiveButton)(UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelSixButton)(UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelGateButton)(UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))))).enabled = false;
-						((UnityEngine.Behaviour)((Level4Button)(UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))))).enabled = false;
+						((backgeri)UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))).enabled = false;
+						((ireli)UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))).enabled = false;
+						((Geri)UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))).enabled = false;
+						((Level2Button)UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level2Button))).enabled = false;
+						((Level32Button)UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level32Button))).enabled = false;
+						((Level3Button)UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))).enabled = false;
+						((Level33Button)UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))).enabled = false;
+						((LevelFourButton)UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))).enabled = false;
+						((LevelFiveButton)UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))).enabled = false;
+						((LevelSixButton)UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))).enabled = false;
+						((LevelGateButton)UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))).enabled = false;
+						((Level4Button)UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))).enabled = false;
 					}
 					else if (levelReached37 == 0)
 					{
@@ -215,11 +215,11 @@ public class Level1Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		// This is checked after the texture is set from the same flag, so a hidden button never
 		// takes input in that frame.
@@ -230,23 +230,23 @@ public class Level1Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-					UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					UnityEngine.AudioSource.PlayClipAtPoint(this.ses, this.transform.position);
 					panel.SetActive(true);
 					Strike.SetActive(true);
 					start.SetActive(true);
-					((UnityEngine.Behaviour)((backgeri)(UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))))).enabled = false;
-					((UnityEngine.Behaviour)((ireli)(UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))))).enabled = false;
-					((UnityEngine.Behaviour)((Geri)(UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))))).enabled = false;
-					((UnityEngine.Behaviour)((Level2Button)(UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level2Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level32Button)(UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level32Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level3Button)(UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level33Button)(UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFourButton)(UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFiveButton)(UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelSixButton)(UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelGateButton)(UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))))).enabled = false;
-					((UnityEngine.Behaviour)((Level4Button)(UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))))).enabled = false;
+					((backgeri)UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))).enabled = false;
+					((ireli)UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))).enabled = false;
+					((Geri)UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))).enabled = false;
+					((Level2Button)UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level2Button))).enabled = false;
+					((Level32Button)UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level32Button))).enabled = false;
+					((Level3Button)UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))).enabled = false;
+					((Level33Button)UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))).enabled = false;
+					((LevelFourButton)UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))).enabled = false;
+					((LevelFiveButton)UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))).enabled = false;
+					((LevelSixButton)UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))).enabled = false;
+					((LevelGateButton)UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))).enabled = false;
+					((Level4Button)UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))).enabled = false;
 				}
 			}
 		}
@@ -277,7 +277,7 @@ public class Ocean12Button : UnityEngine.MonoBehaviour
 
 	public virtual void Start()
 	{
-		((UnityEngine.Behaviour)this.LoadingText).enabled = false;
+		this.LoadingText.enabled = false;
 		// Both assignment targets must be set in the inspector. A missing LoadingText stops Start
 		// before ShowGUI is set.
 		ShowGUI = true;
@@ -288,11 +288,11 @@ public class Ocean12Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -301,8 +301,8 @@ public class Ocean12Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-					UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
-					((UnityEngine.Behaviour)this.LoadingText).enabled = true;
+					this.guiTexture.enabled = true;
+					this.LoadingText.enabled = true;
 					// The click is played at this object's position. The new scene can end the
 					// sound when the current scene's objects are unloaded.
 					UnityEngine.AudioSource.PlayClipAtPoint(this.ses, this.transform.position);
@@ -335,7 +335,7 @@ public class Ocean13Button : UnityEngine.MonoBehaviour
 
 	public virtual void Start()
 	{
-		((UnityEngine.Behaviour)this.LoadingText).enabled = false;
+		this.LoadingText.enabled = false;
 		ShowGUI = true;
 	}
 
@@ -344,11 +344,11 @@ public class Ocean13Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -357,8 +357,8 @@ public class Ocean13Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-					UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
-					((UnityEngine.Behaviour)this.LoadingText).enabled = true;
+					this.guiTexture.enabled = true;
+					this.LoadingText.enabled = true;
 					UnityEngine.AudioSource.PlayClipAtPoint(this.ses, this.transform.position);
 					UnityEngine.Application.LoadLevel("OceanIndie13");
 				}
@@ -394,11 +394,11 @@ public class Ocean14Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -407,7 +407,7 @@ public class Ocean14Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-					UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					UnityEngine.AudioSource.PlayClipAtPoint(this.ses, this.transform.position);
 					UnityEngine.Application.LoadLevel("OceanIndie14");
 				}
@@ -446,11 +446,11 @@ public class Level2Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -459,23 +459,23 @@ public class Level2Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-					UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					UnityEngine.AudioSource.PlayClipAtPoint(this.ses, this.transform.position);
 					panel.SetActive(true);
 					Strike.SetActive(true);
 					start.SetActive(true);
-					((UnityEngine.Behaviour)((backgeri)(UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))))).enabled = false;
-					((UnityEngine.Behaviour)((ireli)(UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))))).enabled = false;
-					((UnityEngine.Behaviour)((Geri)(UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))))).enabled = false;
-					((UnityEngine.Behaviour)((Level2Button)(UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level32Button)(UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level32Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level3Button)(UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level33Button)(UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFourButton)(UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFiveButton)(UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelSixButton)(UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelGateButton)(UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))))).enabled = false;
-					((UnityEngine.Behaviour)((Level4Button)(UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))))).enabled = false;
+					((backgeri)UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))).enabled = false;
+					((ireli)UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))).enabled = false;
+					((Geri)UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))).enabled = false;
+					((Level2Button)UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))).enabled = false;
+					((Level32Button)UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level32Button))).enabled = false;
+					((Level3Button)UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))).enabled = false;
+					((Level33Button)UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))).enabled = false;
+					((LevelFourButton)UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))).enabled = false;
+					((LevelFiveButton)UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))).enabled = false;
+					((LevelSixButton)UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))).enabled = false;
+					((LevelGateButton)UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))).enabled = false;
+					((Level4Button)UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))).enabled = false;
 				}
 			}
 		}
@@ -518,11 +518,11 @@ public class Level32Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -532,7 +532,7 @@ public class Level32Button : UnityEngine.MonoBehaviour
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
 				// The texture is re-enabled on any hit, locked or not, before the lock check.
-				UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					// Only the exact value 32 unlocks this level. Any other non-zero value gives
 					// no feedback at all.
 					if (levelReached32 == 32)
@@ -541,18 +541,18 @@ public class Level32Button : UnityEngine.MonoBehaviour
 						panel.SetActive(true);
 						Strike.SetActive(true);
 						start.SetActive(true);
-						((UnityEngine.Behaviour)((backgeri)(UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))))).enabled = false;
-						((UnityEngine.Behaviour)((ireli)(UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))))).enabled = false;
-						((UnityEngine.Behaviour)((Geri)(UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))))).enabled = false;
-						((UnityEngine.Behaviour)((Level2Button)(UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level32Button)(UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level3Button)(UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level33Button)(UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelFourButton)(UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelFiveButton)(UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelSixButton)(UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelGateButton)(UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))))).enabled = false;
-						((UnityEngine.Behaviour)((Level4Button)(UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))))).enabled = false;
+						((backgeri)UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))).enabled = false;
+						((ireli)UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))).enabled = false;
+						((Geri)UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))).enabled = false;
+						((Level2Button)UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))).enabled = false;
+						((Level32Button)UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))).enabled = false;
+						((Level3Button)UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level3Button))).enabled = false;
+						((Level33Button)UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))).enabled = false;
+						((LevelFourButton)UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))).enabled = false;
+						((LevelFiveButton)UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))).enabled = false;
+						((LevelSixButton)UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))).enabled = false;
+						((LevelGateButton)UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))).enabled = false;
+						((Level4Button)UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))).enabled = false;
 					}
 					else if (levelReached32 == 0)
 					{
@@ -608,11 +608,11 @@ public class Level3Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -621,23 +621,23 @@ public class Level3Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-					UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					UnityEngine.AudioSource.PlayClipAtPoint(this.ses, this.transform.position);
 					panel.SetActive(true);
 					Strike.SetActive(true);
 					start.SetActive(true);
-					((UnityEngine.Behaviour)((backgeri)(UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))))).enabled = false;
-					((UnityEngine.Behaviour)((ireli)(UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))))).enabled = false;
-					((UnityEngine.Behaviour)((Geri)(UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))))).enabled = false;
-					((UnityEngine.Behaviour)((Level2Button)(UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level32Button)(UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level3Button)(UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level3Button))))).enabled = false;
-					((UnityEngine.Behaviour)((Level33Button)(UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFourButton)(UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelFiveButton)(UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelSixButton)(UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))))).enabled = false;
-					((UnityEngine.Behaviour)((LevelGateButton)(UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))))).enabled = false;
-					((UnityEngine.Behaviour)((Level4Button)(UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))))).enabled = false;
+					((backgeri)UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))).enabled = false;
+					((ireli)UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))).enabled = false;
+					((Geri)UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))).enabled = false;
+					((Level2Button)UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))).enabled = false;
+					((Level32Button)UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))).enabled = false;
+					((Level3Button)UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level3Button))).enabled = false;
+					((Level33Button)UnityEngine.GameObject.Find("Level5_Unlocked").GetComponent(typeof(Level33Button))).enabled = false;
+					((LevelFourButton)UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))).enabled = false;
+					((LevelFiveButton)UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))).enabled = false;
+					((LevelSixButton)UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))).enabled = false;
+					((LevelGateButton)UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))).enabled = false;
+					((Level4Button)UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))).enabled = false;
 				}
 			}
 		}
@@ -677,11 +677,11 @@ public class Level33Button : UnityEngine.MonoBehaviour
 		bool visible = true;
 		if (ShowGUI == visible)
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+			this.guiTexture.enabled = true;
 		}
 		else
 		{
-		UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = false;
+			this.guiTexture.enabled = false;
 		}
 		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
 		{
@@ -690,7 +690,7 @@ public class Level33Button : UnityEngine.MonoBehaviour
 				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
 				if (touch.phase == UnityEngine.TouchPhase.Began && this.guiTexture.HitTest(touch.position))
 				{
-				UnityEngine.Behaviour texture = (UnityEngine.Behaviour)this.guiTexture; texture.enabled = true;
+					this.guiTexture.enabled = true;
 					// Only the exact value 33 unlocks this level. Other non-zero values leave the
 					// tap with no visible result.
 					if (levelReached33 == 33)
@@ -699,18 +699,18 @@ public class Level33Button : UnityEngine.MonoBehaviour
 						panel.SetActive(true);
 						Strike.SetActive(true);
 						start.SetActive(true);
-						((UnityEngine.Behaviour)((backgeri)(UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))))).enabled = false;
-						((UnityEngine.Behaviour)((ireli)(UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))))).enabled = false;
-						((UnityEngine.Behaviour)((Geri)(UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))))).enabled = false;
-						((UnityEngine.Behaviour)((Level2Button)(UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level32Button)(UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level3Button)(UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level3Button))))).enabled = false;
-						((UnityEngine.Behaviour)((Level33Button)(UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level33Button))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelFourButton)(UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelFiveButton)(UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelSixButton)(UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))))).enabled = false;
-						((UnityEngine.Behaviour)((LevelGateButton)(UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))))).enabled = false;
-						((UnityEngine.Behaviour)((Level4Button)(UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))))).enabled = false;
+						((backgeri)UnityEngine.GameObject.Find("men1").GetComponent(typeof(backgeri))).enabled = false;
+						((ireli)UnityEngine.GameObject.Find("sag").GetComponent(typeof(ireli))).enabled = false;
+						((Geri)UnityEngine.GameObject.Find("sol").GetComponent(typeof(Geri))).enabled = false;
+						((Level2Button)UnityEngine.GameObject.Find("Level1_Unlocked").GetComponent(typeof(Level2Button))).enabled = false;
+						((Level32Button)UnityEngine.GameObject.Find("Level2_Unlocked").GetComponent(typeof(Level32Button))).enabled = false;
+						((Level3Button)UnityEngine.GameObject.Find("Level3_Unlocked").GetComponent(typeof(Level3Button))).enabled = false;
+						((Level33Button)UnityEngine.GameObject.Find("Level4_Unlocked").GetComponent(typeof(Level33Button))).enabled = false;
+						((LevelFourButton)UnityEngine.GameObject.Find("Level6_Unlocked").GetComponent(typeof(LevelFourButton))).enabled = false;
+						((LevelFiveButton)UnityEngine.GameObject.Find("Level7_Unlocked").GetComponent(typeof(LevelFiveButton))).enabled = false;
+						((LevelSixButton)UnityEngine.GameObject.Find("Level8_Unlocked").GetComponent(typeof(LevelSixButton))).enabled = false;
+						((LevelGateButton)UnityEngine.GameObject.Find("Level9_Unlocked").GetComponent(typeof(LevelGateButton))).enabled = false;
+						((Level4Button)UnityEngine.GameObject.Find("Level10_Unlocked").GetComponent(typeof(Level4Button))).enabled = false;
 					}
 					else if (levelReached33 == 0)
 					{

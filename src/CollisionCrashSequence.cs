@@ -38,17 +38,17 @@ public class CollisionCrashSequence : MonoBehaviour
 			this.part.SetActive(true);
 			this.mob.SetActive(false);
 			((GUITexture)GameObject.Find("crash").GetComponent(typeof(GUITexture))).enabled = true;
-			yield return new WaitForSeconds((float)2);
+			yield return new WaitForSeconds(2f);
 			((hereketeffekti)GameObject.Find("abort").GetComponent(typeof(hereketeffekti))).enabled = true;
 			((hereketeffekti)GameObject.Find("reset").GetComponent(typeof(hereketeffekti))).enabled = true;
 			AudioSource.PlayClipAtPoint(this.crashMusic, base.transform.position);
-			yield return new WaitForSeconds((float)2);
+			yield return new WaitForSeconds(2f);
 			// Timing is fixed: crash image, buttons and music after 2 s, then a pause after 2 s
 			// more. Later scaled waits never finish.
-			Time.timeScale = (float)0;
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 			// Because timeScale is now 0, this scaled wait never completes.
-			yield return new WaitForSeconds((float)1);
+			yield return new WaitForSeconds(1f);
 		}
 	}
 	

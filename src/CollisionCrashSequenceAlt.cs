@@ -36,16 +36,16 @@ public class CollisionCrashSequenceAlt : MonoBehaviour
 			this.part.SetActive(true);
 			this.mob.SetActive(false);
 			((GUITexture)GameObject.Find("crash").GetComponent(typeof(GUITexture))).enabled = true;
-			yield return new WaitForSeconds((float)2);
+			yield return new WaitForSeconds(2f);
 			((hereketeffekti)GameObject.Find("abort").GetComponent(typeof(hereketeffekti))).enabled = true;
 			((hereketeffekti)GameObject.Find("reset").GetComponent(typeof(hereketeffekti))).enabled = true;
 			AudioSource.PlayClipAtPoint(this.crashMusic, base.transform.position);
-			yield return new WaitForSeconds((float)2);
+			yield return new WaitForSeconds(2f);
 			// Freezes the game after the 4 s of scaled time before it; any further scaled wait
 			// stalls.
-			Time.timeScale = (float)0;
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
-			yield return new WaitForSeconds((float)1);
+			yield return new WaitForSeconds(1f);
 		}
 	}
 	

@@ -25,7 +25,7 @@ public class PingPongMover : MonoBehaviour
 	
 	public virtual IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
-		float num = (float)0;
+		float num = 0f;
 		// Progress rate is 1 / time per second, so one leg takes time seconds.
 		float num2 = 1f / time;
 		while (num < 1f)

@@ -50,7 +50,7 @@ public class START : MonoBehaviour
 						{
 							base.guiTexture.enabled = true;
 							// Tints the button as feedback before the scene switch.
-							base.guiTexture.color = new Color32((byte)0, (byte)255, (byte)170, (byte)192);
+							base.guiTexture.color = new Color32(0, 255, 170, 192);
 							AudioSource.PlayClipAtPoint(this.ses, base.transform.position);
 							Application.LoadLevel("MainMenu");
 						}

@@ -59,24 +59,24 @@ public class SpeedGauge : MonoBehaviour
 		float num = this.target.forward.y * 57.29578f * 2.5f;
 		// Roll angle in degrees from the right vector; level wings give atan2(0, 1) = 0, so the
 		// rotation below is -180.
-		float num2 = (float)Mathf.Atan2(this.target.right.y, this.target.right.x) * 57.29578f;
+		float num2 = Mathf.Atan2(this.target.right.y, this.target.right.x) * 57.29578f;
 		GUI.skin = this.mainskin;
-		GUI.BeginGroup(ResizeGUI(new Rect((float)this.outerX, (float)this.outerY, (float)this.outerWidth, (float)this.outerHeight)));
-		GUI.BeginGroup(ResizeGUI(new Rect((float)this.innerX, (float)this.innerY, (float)this.innerWidth, (float)this.innerHeight)));
+		GUI.BeginGroup(ResizeGUI(new Rect(this.outerX, this.outerY, this.outerWidth, this.outerHeight)));
+		GUI.BeginGroup(ResizeGUI(new Rect(this.innerX, this.innerY, this.innerWidth, this.innerHeight)));
 		// Saves the matrix so the rotation applies only to the needle and is restored before the
 		// groups close.
 		Matrix4x4 matrix = GUI.matrix;
 		// The pivot uses screen pixels, not the 800x600 layout. Screen.width / 28 is integer
 		// division.
-		Vector2 pivotPoint = new Vector2((float)(Screen.width / 28), (float)Screen.height / 1.54f);
+		Vector2 pivotPoint = new Vector2(Screen.width / 28, Screen.height / 1.54f);
 		GUIUtility.RotateAroundPivot(num2 - 180, pivotPoint);
-		Rect position = new Rect((float)0, num, (float)this.needleWidth, (float)this.needleHeight);
+		Rect position = new Rect(0, num, this.needleWidth, this.needleHeight);
 		GUI.DrawTexture(ResizeGUI(position), this.fgImage);
 		GUI.matrix = matrix;
 		GUI.EndGroup();
 		GUI.EndGroup();
 		// Drawn last, so the background lies on top of the needle.
-		GUI.DrawTexture(ResizeGUI(new Rect((float)this.backgroundX, (float)this.backgroundY, (float)this.backgroundWidth, (float)this.backgroundHeight)), this.bgImage);
+		GUI.DrawTexture(ResizeGUI(new Rect(this.backgroundX, this.backgroundY, this.backgroundWidth, this.backgroundHeight)), this.bgImage);
 	}
 	
 	/// <summary>
@@ -86,11 +86,11 @@ public class SpeedGauge : MonoBehaviour
 	public virtual Rect ResizeGUI(Rect _rect)
 	{
 		float num = _rect.width / 800;
-		float num2 = num * (float)Screen.width;
+		float num2 = num * Screen.width;
 		float num3 = _rect.height / 600;
-		float num4 = num3 * (float)Screen.height;
-		float num5 = _rect.x / 800 * (float)Screen.width;
-		float num6 = _rect.y / 600 * (float)Screen.height;
+		float num4 = num3 * Screen.height;
+		float num5 = _rect.x / 800 * Screen.width;
+		float num6 = _rect.y / 600 * Screen.height;
 		return new Rect(num5, num6, num2, num4);
 	}
 	

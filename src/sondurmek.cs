@@ -13,7 +13,7 @@ public class sondurmek : MonoBehaviour
 	{
 		// The integer overload of Range excludes the maximum, so the wait is 20 to 49 whole
 		// seconds.
-		yield return new WaitForSeconds((float)UnityEngine.Random.Range(20, 50));
+		yield return new WaitForSeconds(UnityEngine.Random.Range(20, 50));
 		Application.LoadLevel("bon");
 	}
 	

@@ -27,8 +27,8 @@ public partial class toqqus
 			{
 				this.self_.EndObject.SetActive(false);
 				this.self_.swit.SetActive(false);
-				yield return new WaitForSeconds((float)3);
-				Time.timeScale = (float)0;
+				yield return new WaitForSeconds(3f);
+				Time.timeScale = 0f;
 				AudioListener.pause = true;
 			}
 		}
@@ -58,8 +58,8 @@ public partial class toqqus1
 				this.self_.SaveScore();
 				this.self_.EndObject.SetActive(false);
 				this.self_.swit.SetActive(false);
-				yield return new WaitForSeconds((float)3);
-				Time.timeScale = (float)0;
+				yield return new WaitForSeconds(3f);
+				Time.timeScale = 0f;
 				AudioListener.pause = true;
 			}
 		}
@@ -89,8 +89,8 @@ public partial class toqqus10
 				PlayerPrefs.SetInt("SavedLevel11", 11);
 				this.self_.EndObject.SetActive(false);
 				this.self_.swit.SetActive(false);
-				yield return new WaitForSeconds((float)3);
-				Time.timeScale = (float)0;
+				yield return new WaitForSeconds(3f);
+				Time.timeScale = 0f;
 				AudioListener.pause = true;
 			}
 		}

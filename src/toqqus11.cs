@@ -56,8 +56,8 @@ public class toqqus11 : MonoBehaviour
 			this.swit.SetActive(false);
 			// Waits 3 s of scaled time before freezing, so the end plays out; after this, time and
 			// audio stay paused until a restart resets them.
-			yield return new WaitForSeconds((float)3);
-			Time.timeScale = (float)0;
+			yield return new WaitForSeconds(3f);
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 		}
 	}

@@ -56,8 +56,8 @@ public class toqqus12 : MonoBehaviour
 			this.swit.SetActive(false);
 			// Play continues for 3 s before the freeze; only a new scene's Start resumes time and
 			// audio.
-			yield return new WaitForSeconds((float)3);
-			Time.timeScale = (float)0;
+			yield return new WaitForSeconds(3f);
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 		}
 	}

@@ -54,8 +54,8 @@ public class toqqus13 : MonoBehaviour
 			this.EndObject.SetActive(false);
 			this.swit.SetActive(false);
 			// Play runs 3 s more, then time and audio freeze until a scene script resets them.
-			yield return new WaitForSeconds((float)3);
-			Time.timeScale = (float)0;
+			yield return new WaitForSeconds(3f);
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 		}
 	}

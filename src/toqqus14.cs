@@ -54,8 +54,8 @@ public class toqqus14 : MonoBehaviour
 			this.EndObject.SetActive(false);
 			this.swit.SetActive(false);
 			// After 3 s of scaled time the game freezes; Start in the next scene undoes it.
-			yield return new WaitForSeconds((float)3);
-			Time.timeScale = (float)0;
+			yield return new WaitForSeconds(3f);
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 		}
 	}

@@ -54,8 +54,8 @@ public class toqqus15 : MonoBehaviour
 			this.EndObject.SetActive(false);
 			this.swit.SetActive(false);
 			// Freezes after 3 s of scaled time; only a new scene's Start undoes it.
-			yield return new WaitForSeconds((float)3);
-			Time.timeScale = (float)0;
+			yield return new WaitForSeconds(3f);
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 		}
 	}

@@ -49,8 +49,8 @@ public class toqqus16 : MonoBehaviour
 			this.ThirdPanel.enabled = true;
 			this.FourthPanel.enabled = true;
 			// Freezes after 2 s; the other level end not shown as GUITextures waits 3 s.
-			yield return new WaitForSeconds((float)2);
-			Time.timeScale = (float)0;
+			yield return new WaitForSeconds(2f);
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 		}
 	}

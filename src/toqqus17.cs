@@ -48,8 +48,8 @@ public class toqqus17 : MonoBehaviour
 			this.ThirdPanel.enabled = true;
 			this.FourthPanel.enabled = true;
 			// After 2 s of scaled time, game time and audio stop until a new scene resets them.
-			yield return new WaitForSeconds((float)2);
-			Time.timeScale = (float)0;
+			yield return new WaitForSeconds(2f);
+			Time.timeScale = 0f;
 			AudioListener.pause = true;
 		}
 	}
