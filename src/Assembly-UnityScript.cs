@@ -29,8 +29,7 @@ public class Level4Button : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -40,7 +39,7 @@ public class Level4Button : UnityEngine.MonoBehaviour
 		}
 		// Every touch that begins on the texture in the same frame runs the handler, so two
 		// fingers landing together trigger it twice.
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -116,8 +115,7 @@ public class Level37Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -125,7 +123,7 @@ public class Level37Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -212,8 +210,7 @@ public class Level1Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -223,7 +220,7 @@ public class Level1Button : UnityEngine.MonoBehaviour
 		}
 		// This is checked after the texture is set from the same flag, so a hidden button never
 		// takes input in that frame.
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -285,8 +282,7 @@ public class Ocean12Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -294,7 +290,7 @@ public class Ocean12Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -341,8 +337,7 @@ public class Ocean13Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -350,7 +345,7 @@ public class Ocean13Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -391,8 +386,7 @@ public class Ocean14Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -400,7 +394,7 @@ public class Ocean14Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -443,8 +437,7 @@ public class Level2Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -452,7 +445,7 @@ public class Level2Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -515,8 +508,7 @@ public class Level32Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -524,7 +516,7 @@ public class Level32Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -605,8 +597,7 @@ public class Level3Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -614,7 +605,7 @@ public class Level3Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{
@@ -674,8 +665,7 @@ public class Level33Button : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool visible = true;
-		if (ShowGUI == visible)
+		if (ShowGUI == true)
 		{
 			this.guiTexture.enabled = true;
 		}
@@ -683,7 +673,7 @@ public class Level33Button : UnityEngine.MonoBehaviour
 		{
 			this.guiTexture.enabled = false;
 		}
-		if (ShowGUI == visible && UnityEngine.Input.touchCount > 0)
+		if (ShowGUI == true && UnityEngine.Input.touchCount > 0)
 		{
 			for (int i = 0; i < UnityEngine.Input.touchCount; i++)
 			{

@@ -28,8 +28,7 @@ public class START : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool num = true;
-		if (ShowGUI == num)
+		if (ShowGUI == true)
 		{
 			base.guiTexture.enabled = true;
 		}
@@ -37,7 +36,7 @@ public class START : MonoBehaviour
 		{
 			base.guiTexture.enabled = false;
 		}
-		if (ShowGUI == num)
+		if (ShowGUI == true)
 		{
 			if (Input.touchCount > 0)
 			{

@@ -31,8 +31,7 @@ public class SkipButton : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool num = true;
-		if (ShowGUI == num)
+		if (ShowGUI == true)
 		{
 			base.guiTexture.enabled = true;
 		}
@@ -40,7 +39,7 @@ public class SkipButton : MonoBehaviour
 		{
 			base.guiTexture.enabled = false;
 		}
-		if (ShowGUI == num)
+		if (ShowGUI == true)
 		{
 			if (Input.touchCount > 0)
 			{

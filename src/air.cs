@@ -22,14 +22,13 @@ public class air : MonoBehaviour {
 	}
 	
 	public virtual void  Update (){
-		var kj= true;
-		if (ShowGUI==kj)
+		if (ShowGUI==true)
 			guiTexture.enabled=true;
 		else
 			guiTexture.enabled=false;
 		
 		// check if GUI is shown
-		if (ShowGUI==kj && Input.touchCount > 0){
+		if (ShowGUI==true && Input.touchCount > 0){
 			for (int id = 0; id < Input.touchCount; id++){
 				Touch touch = Input.GetTouch(id);
 				// Only a touch that begins on this texture counts, so a held or dragged finger

@@ -13,15 +13,14 @@ public class altmenyu : MonoBehaviour {
 	}
 	
 	public virtual void  Update (){
-		var kj= true;
 		// Runs every frame, so setting ShowGUI false hides the texture on the next frame.
-		if (ShowGUI==kj)
+		if (ShowGUI==true)
 			MenuTexture.enabled=true;
 		else
 			MenuTexture.enabled=false;
 		
 		// check if GUI is shown
-		if (ShowGUI==kj && Input.touchCount > 0){
+		if (ShowGUI==true && Input.touchCount > 0){
 			for (int id = 0; id < Input.touchCount; id++){
 				Touch touch = Input.GetTouch(id);
 				if (touch.phase == TouchPhase.Began && MenuTexture.HitTest(touch.position))

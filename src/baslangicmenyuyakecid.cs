@@ -12,15 +12,14 @@ public class baslangicmenyuyakecid : MonoBehaviour {
 	}
 
 	public virtual void  Update (){
-		var kj= true;
 		// With ShowGUI false the texture hides and touches are ignored.
-		if (ShowGUI==kj)
+		if (ShowGUI==true)
 			guiTexture.enabled=true;
 		else
 			guiTexture.enabled=false;
 		
 		// check if GUI is shown
-		if (ShowGUI==kj && Input.touchCount > 0){
+		if (ShowGUI==true && Input.touchCount > 0){
 			for (int id = 0; id < Input.touchCount; id++){
 				Touch touch = Input.GetTouch(id);
 				if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position)){

@@ -39,14 +39,13 @@ public class closebrownpanel : MonoBehaviour {
 	}
 	
 	public virtual void  Update (){
-		var kj= true;
-		if (ShowGUI==kj)
+		if (ShowGUI==true)
 			guiTexture.enabled=true;
 		else
 			guiTexture.enabled=false;
 		
 		// check if GUI is shown
-		if (ShowGUI==kj && Input.touchCount > 0){
+		if (ShowGUI==true && Input.touchCount > 0){
 			for (int id = 0; id < Input.touchCount; id++){
 				Touch touch = Input.GetTouch(id);
 				// Each new touch on the button repeats the whole sequence.

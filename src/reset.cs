@@ -26,8 +26,7 @@ public class reset : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool num = true;
-		if (ShowGUI == num)
+		if (ShowGUI == true)
 		{
 			base.guiTexture.enabled = true;
 		}
@@ -35,7 +34,7 @@ public class reset : MonoBehaviour
 		{
 			base.guiTexture.enabled = false;
 		}
-		if (ShowGUI == num)
+		if (ShowGUI == true)
 		{
 			if (Input.touchCount > 0)
 			{
