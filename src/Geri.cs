@@ -53,7 +53,7 @@ public class Geri : MonoBehaviour
 					GameObject.Find("LevelGraphics").GetComponent<hereketsola>().enabled = false;
 					GameObject.Find("LevelGraphics").GetComponent<hereketsaga>().enabled = true;
 					
-					StartCoroutine( Soz() );
+					StartCoroutine( SwitchMoverAfterDelay() );
 						
 					}		
 				}
@@ -68,7 +68,7 @@ public class Geri : MonoBehaviour
 	/// <summary>
 	/// Repeats the component switch, with the enable delayed by 0.1 seconds.
 	/// </summary>
-	IEnumerator Soz()
+	IEnumerator SwitchMoverAfterDelay()
 		{
 		
 			GameObject.Find("LevelGraphics").GetComponent<hereketsola>().enabled = false;

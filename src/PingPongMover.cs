@@ -25,15 +25,15 @@ public class PingPongMover : MonoBehaviour
 	
 	public virtual IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
-		float num = 0f;
+		float progress = 0f;
 		// Progress rate is 1 / time per second, so one leg takes time seconds.
-		float num2 = 1f / time;
-		while (num < 1f)
+		float rate = 1f / time;
+		while (progress < 1f)
 		{
 			// The last step can push the value past 1, but Lerp clamps it, so the object ends
 			// exactly at endPos.
-			num += Time.deltaTime * num2;
-			thisTransform.position = Vector3.Lerp(startPos, endPos, num);
+			progress += Time.deltaTime * rate;
+			thisTransform.position = Vector3.Lerp(startPos, endPos, progress);
 			yield return null;
 		}
 	}

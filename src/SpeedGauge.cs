@@ -56,10 +56,10 @@ public class SpeedGauge : MonoBehaviour
 	{
 		// Pitch offset in GUI units: forward.y is the sine of pitch, times 57.29578 gives degrees,
 		// times 2.5 scales it. A 10° climb gives about 0.174 * 57.3 * 2.5 ≈ 24.9.
-		float num = this.target.forward.y * 57.29578f * 2.5f;
+		float pitchOffset = this.target.forward.y * Mathf.Rad2Deg * 2.5f;
 		// Roll angle in degrees from the right vector; level wings give atan2(0, 1) = 0, so the
 		// rotation below is -180.
-		float num2 = Mathf.Atan2(this.target.right.y, this.target.right.x) * 57.29578f;
+		float rollAngle = Mathf.Atan2(this.target.right.y, this.target.right.x) * Mathf.Rad2Deg;
 		GUI.skin = this.mainskin;
 		GUI.BeginGroup(ResizeGUI(new Rect(this.outerX, this.outerY, this.outerWidth, this.outerHeight)));
 		GUI.BeginGroup(ResizeGUI(new Rect(this.innerX, this.innerY, this.innerWidth, this.innerHeight)));
@@ -69,8 +69,8 @@ public class SpeedGauge : MonoBehaviour
 		// The pivot uses screen pixels, not the 800x600 layout. Screen.width / 28 is integer
 		// division.
 		Vector2 pivotPoint = new Vector2(Screen.width / 28, Screen.height / 1.54f);
-		GUIUtility.RotateAroundPivot(num2 - 180, pivotPoint);
-		Rect position = new Rect(0, num, this.needleWidth, this.needleHeight);
+		GUIUtility.RotateAroundPivot(rollAngle - 180, pivotPoint);
+		Rect position = new Rect(0, pitchOffset, this.needleWidth, this.needleHeight);
 		GUI.DrawTexture(ResizeGUI(position), this.fgImage);
 		GUI.matrix = matrix;
 		GUI.EndGroup();
@@ -85,13 +85,13 @@ public class SpeedGauge : MonoBehaviour
 	/// </summary>
 	public virtual Rect ResizeGUI(Rect _rect)
 	{
-		float num = _rect.width / 800;
-		float num2 = num * Screen.width;
-		float num3 = _rect.height / 600;
-		float num4 = num3 * Screen.height;
-		float num5 = _rect.x / 800 * Screen.width;
-		float num6 = _rect.y / 600 * Screen.height;
-		return new Rect(num5, num6, num2, num4);
+		float scaleX = _rect.width / 800;
+		float width = scaleX * Screen.width;
+		float scaleY = _rect.height / 600;
+		float height = scaleY * Screen.height;
+		float leftPos = _rect.x / 800 * Screen.width;
+		float topPos = _rect.y / 600 * Screen.height;
+		return new Rect(leftPos, topPos, width, height);
 	}
 	
 	public virtual void Main()

@@ -22,12 +22,12 @@ public GameObject fx1;
 			{
 			    if(Input.GetTouch(0).phase == TouchPhase.Ended )
 			{
-					Vector2 dd = Input.GetTouch(0).deltaPosition;
+					Vector2 delta = Input.GetTouch(0).deltaPosition;
 				// The 5 pixel dead zone keeps taps and small jitters from spawning an effect; only
 				// the final frame's delta is used.
-				if (dd.x > 5)
+				if (delta.x > 5)
 				Instantiate( fx1, transform.position, Quaternion.identity);
-						if (dd.x < -5)
+						if (delta.x < -5)
 						Instantiate( fx2, transform.position, Quaternion.identity);
 			}
 			}

@@ -14,8 +14,8 @@ public class ToggleWireframe : MonoBehaviour
     }
     void Update()
     {
-        bool wo = wireframeCamera.GetComponent<Camera>().camera.enabled;
+        bool cameraOn = wireframeCamera.GetComponent<Camera>().camera.enabled;
         if(Input.GetKeyDown(KeyCode.F12))
-        wireframeCamera.GetComponent<Camera>().camera.enabled = wo ? false : true;
+        wireframeCamera.GetComponent<Camera>().camera.enabled = cameraOn ? false : true;
     }
 }

@@ -10,10 +10,10 @@ public class bagla : MonoBehaviour {
 	public GameObject failu;
 	public virtual void  Start (){
 		
-		StartCoroutine(bag());
+		StartCoroutine(HideFailureAfterDelay());
 	}
 
-	public virtual IEnumerator  bag (){
+	public virtual IEnumerator  HideFailureAfterDelay (){
 		yield return new WaitForSeconds (3);
 		failu.SetActive(false);
 	}

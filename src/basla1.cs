@@ -31,12 +31,12 @@ public class basla1 : MonoBehaviour {
 					MenuPanel.SetActive(true);
 					// Every new touch on the button starts another timer; each one loads the
 					// scene.
-					StartCoroutine(Men());
+					StartCoroutine(LoadLevelAfterDelay());
 				}
 			}
 		}
 	}
-	public virtual IEnumerator  Men (){
+	public virtual IEnumerator  LoadLevelAfterDelay (){
 		yield return new WaitForSeconds (3);
 		Application.LoadLevel("OceanIndie");
 	}

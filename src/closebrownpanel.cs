@@ -78,7 +78,7 @@ public class closebrownpanel : MonoBehaviour {
 					start11.SetActive(false);
 					// Runs after the hides so the level buttons come back only once the panel
 					// objects are off.
-					xor();
+					ReEnableMenus();
 				}
 			}
 		}
@@ -88,7 +88,7 @@ public class closebrownpanel : MonoBehaviour {
 	/// Looks up objects by name, so each named object must exist and carry the listed component
 	/// when this runs.
 	/// </summary>
-	public virtual void  xor (){
+	public virtual void  ReEnableMenus (){
 		Debug.Log("Basla");
 		new WaitForSeconds(2);
 		(GameObject.Find("men1").GetComponent("backgeri") as backgeri).enabled=true;
